@@ -1,4 +1,3 @@
-using MTUtil;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -410,10 +409,7 @@ namespace UMSetup
 			switch (m_uiMode)
 			{
 				case UIMode.Standard:
-                    // This tests the role already stored in the property, not the combo box
-                    // choice. MasterSlave is only overwritten further down, so switching to
-                    // repeater here does not save the repeater ID until the next read.
-                    if (prop.MasterSlave == 2) 
+                    if (stdMasterSlaveComboBox.SelectedIndex == 2) 
                     {
                         prop.ID = (ushort)stdRepeaterIDUpDown.Value;
                     }
@@ -446,7 +442,7 @@ namespace UMSetup
 					prop.OutputPolarity = (byte)expPortLogicComboBox.SelectedIndex;
 					break;
 				case UIMode.Custom0:
-                    if (prop.MasterSlave == 2) 
+                    if (custom0MasterSlaveComboBox.SelectedIndex == 2) 
                     {
                         prop.ID = (ushort)custom0RepeaterIDUpDown.Value;
                     }
@@ -618,7 +614,7 @@ namespace UMSetup
 					{
 						// 故障警報用光リンクモジュールの場合
 						prop.EventCommonSettings = bCond;
-						prop.InputScanInterval = (byte)dtcInputScanIntervalUpDown.Value;
+						prop.EventScanInterval = (byte)dtcInputScanIntervalUpDown.Value;
 						prop.EventAlarmTime = (ushort)evtAlarmTimeUpDown.Value;
 					}
 

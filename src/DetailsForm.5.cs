@@ -1,16 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-//
-using UMSSDTC = UMCtrl6.GdefSDTC;
-using UMSSSYS = UMCtrl6.GdefSYS;
-using EVTLOG = UMCtrl6.GdefEVTLOG;
-using UMSSMD = UMCtrl6.GdefMD;
-using UMSSCTRL = UMCtrl6.GdefCTRL;
-using STAPMS = UMCtrl6.GdefSTAPMS;
-using RRPATH = UMCtrl6.GdefRRPATH;
-//
-using GdefPdt = Ums2Panel.GdefPdt;
 
 namespace UMSetup
 {

@@ -7,7 +7,7 @@ namespace UMSetup
     /// Holds serial port parameters and a scan timeout computed once at construction from the baud
     /// rate.
     /// </summary>
-    class SerialSetting
+    public class SerialSetting
     {
         int m_baud;
         Parity m_parity;
@@ -83,6 +83,10 @@ namespace UMSetup
         #endregion
 
         #region Constructor
+
+        public SerialSetting() : this(9600, 8, Parity.None, StopBits.One)
+        {
+        }
 
         public SerialSetting(int baud, int databits, Parity parity, StopBits stopbits)
         {
