@@ -17,6 +17,7 @@ namespace UMSetup.Tests
     static class Gui
     {
         static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
+        static bool s_stuck;
 
         static Gui()
         {
@@ -27,10 +28,15 @@ namespace UMSetup.Tests
         }
 
         /// <summary>
-        /// Runs body on the window thread, then disposes every window.
+        /// Runs body on the window thread, then disposes every window. A body that does not end
+        /// within a minute leaves the thread stuck, and this and every later test fail.
         /// </summary>
         public static void Run(Action body)
         {
+            if (s_stuck)
+            {
+                throw new TimeoutException("The window thread is stuck in an earlier test.");
+            }
             ExceptionDispatchInfo error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             s_work.Add(() =>
@@ -52,7 +58,11 @@ namespace UMSetup.Tests
                     done.Set();
                 }
             });
-            done.Wait();
+            if (!done.Wait(TimeSpan.FromMinutes(1)))
+            {
+                s_stuck = true;
+                throw new TimeoutException("The test did not end within a minute.");
+            }
             if (error != null)
             {
                 error.Throw();
