@@ -5,7 +5,7 @@ namespace UMSetup
     /// <summary>
     /// The alarm limits of the analog input model's inputs.
     /// </summary>
-    public partial class AnalogForm : Form
+    public partial class AnalogForm : TableDialog
     {
         NumericUpDown[] m_upperUpDowns;
         NumericUpDown[] m_lowerUpDowns;

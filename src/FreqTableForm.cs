@@ -5,7 +5,7 @@ namespace UMSetup
     /// <summary>
     /// The unit's frequency table: one channel number, as the unit stores it, per entry.
     /// </summary>
-    public partial class FreqTableForm : Form
+    public partial class FreqTableForm : TableDialog
     {
         Label[] m_entryLabels;
         NumericUpDown[] m_entryUpDowns;

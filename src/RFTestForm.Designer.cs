@@ -2,24 +2,6 @@ namespace UMSetup
 {
     partial class RFTestForm
     {
-        /// <summary>
-        /// 必要なデザイナー変数です。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// Form が破棄されるときは、リソースを解放します。
-        /// </summary>
-        /// <param name="disposing">マネージ リソースが破棄する場合 true、破棄しない場合は false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.channelLabel = new System.Windows.Forms.Label();

@@ -6,7 +6,7 @@ namespace UMSetup
     /// <summary>
     /// One of the unit's serial ports; UpdateProperies chooses which.
     /// </summary>
-    public partial class SerialSetupForm : Form
+    public partial class SerialSetupForm : TableDialog
     {
         SerialType m_serialType;
 

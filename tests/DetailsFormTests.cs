@@ -48,7 +48,10 @@ namespace UMSetup.Tests
             prop.FrequencyTableCount = 3;
         }
 
-        static DetailsForm ShowDetails(MainForm main, UIMode mode)
+        /// <summary>
+        /// Shows main's details screen in mode, with main's settings.
+        /// </summary>
+        internal static DetailsForm ShowDetails(MainForm main, UIMode mode)
         {
             DetailsForm details = Gui.Field<DetailsForm>(main, "m_detailsForm");
             details.Show();

@@ -6,15 +6,6 @@ namespace UMSetup.Tests
 {
     public class DialogTests
     {
-        static DetailsForm ShowDetails(MainForm main, UIMode mode)
-        {
-            DetailsForm details = Gui.Field<DetailsForm>(main, "m_detailsForm");
-            details.Show();
-            details.setUIMode(mode);
-            details.updateProperties(main.DeviceProperty);
-            return details;
-        }
-
         [Fact]
         public void RouteDialogShowsStoredRoutesAndStoresOnlyOnOK()
         {
@@ -25,7 +16,7 @@ namespace UMSetup.Tests
                 prop.Routes[0].Usage = 1;
                 prop.Routes[0].Route = new byte[] { 2, 3, 0, 0, 0 };
                 prop.Routes[0].RelayCount = 2;
-                DetailsForm details = ShowDetails(main, UIMode.Standard);
+                DetailsForm details = DetailsFormTests.ShowDetails(main, UIMode.Standard);
                 WaitForm wait = Gui.Field<WaitForm>(main, "m_waitForm");
                 bool waitShown = true;
                 string[] shown = null;
@@ -72,7 +63,7 @@ namespace UMSetup.Tests
                 prop.Mode = 11;
                 prop.FrequencyTableCount = 3;
                 prop.FrequencyTable[1] = 11;
-                DetailsForm details = ShowDetails(main, UIMode.DataCollect);
+                DetailsForm details = DetailsFormTests.ShowDetails(main, UIMode.DataCollect);
                 // A count changed on screen counts before it is stored.
                 Gui.Field<NumericUpDown>(details, "dtcFreqTableCountUpDown").Value = 4;
                 int visible = 0;
@@ -113,7 +104,7 @@ namespace UMSetup.Tests
                 MainForm main = new MainForm(false);
                 UMProperty prop = main.DeviceProperty;
                 prop.Mode = 11;
-                DetailsForm details = ShowDetails(main, UIMode.DataCollect);
+                DetailsForm details = DetailsFormTests.ShowDetails(main, UIMode.DataCollect);
                 Button analogButton = Gui.Field<Button>(details, "analogSetupButton");
                 Assert.False(analogButton.Visible);
 
@@ -144,7 +135,7 @@ namespace UMSetup.Tests
                 UMProperty prop = main.DeviceProperty;
                 prop.Mode = 11;
                 prop.RS232CSetting = new SerialSetting(19200, 7, Parity.Even, StopBits.Two);
-                DetailsForm details = ShowDetails(main, UIMode.DataCollect);
+                DetailsForm details = DetailsFormTests.ShowDetails(main, UIMode.DataCollect);
                 string shown = null;
 
                 string title = Gui.Answer(() => Gui.Click(details, "RS-232C設定"), f =>

@@ -55,9 +55,15 @@ namespace UMSetup.Tests
                 other.UnitName = "UNIT-B";
                 other.Mode = 9;
                 other.PanID = 7;
+                other.FrequencyTable[3] = 200;
+                other.AnalogLowerLimit[1] = 9;
+                other.RS485Setting.Baud = 19200;
                 File.WriteAllText(file, Unit.Xml(other));
                 ChooseFile(details, "m_openFileDialog", new OpenFileDialog(), file, "openMenuItem");
                 Assert.Equal(7, prop.PanID);
+                Assert.Equal(200, prop.FrequencyTable[3]);
+                Assert.Equal(9, prop.AnalogLowerLimit[1]);
+                Assert.Equal(19200, prop.RS485Setting.Baud);
                 Assert.Equal(0, prop.Mode);
                 Assert.Equal("UNIT-A", prop.UnitName);
                 Assert.Equal(7, Gui.Field<NumericUpDown>(details, "stdPanIDUpDown").Value);
