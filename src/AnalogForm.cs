@@ -18,8 +18,8 @@ namespace UMSetup
             tablePanel.SuspendLayout();
             for (int i = 0; i < Consts.kNumAnalogInput; i++)
             {
-                m_upperUpDowns[i] = new NumericUpDown() { Maximum = 65535, Width = 60, TextAlign = HorizontalAlignment.Right };
-                m_lowerUpDowns[i] = new NumericUpDown() { Maximum = 65535, Width = 60, TextAlign = HorizontalAlignment.Right };
+                m_upperUpDowns[i] = new NumericUpDown() { Maximum = 65535, Width = 60 };
+                m_lowerUpDowns[i] = new NumericUpDown() { Maximum = 65535, Width = 60 };
                 tablePanel.Controls.Add(new Label() { Text = string.Format("アナログ入力{0}：", i + 1), AutoSize = true, Anchor = AnchorStyles.Right }, 0, i + 1);
                 tablePanel.Controls.Add(m_upperUpDowns[i], 1, i + 1);
                 tablePanel.Controls.Add(m_lowerUpDowns[i], 2, i + 1);

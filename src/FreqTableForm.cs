@@ -20,7 +20,7 @@ namespace UMSetup
             for (int i = 0; i < Consts.kMaxFrequencyTable; i++)
             {
                 m_entryLabels[i] = new Label() { Text = string.Format("テーブル{0}：", i + 1), AutoSize = true, Anchor = AnchorStyles.Right };
-                m_entryUpDowns[i] = new NumericUpDown() { Maximum = 255, Width = 50, TextAlign = HorizontalAlignment.Right };
+                m_entryUpDowns[i] = new NumericUpDown() { Maximum = 255, Width = 50 };
                 tablePanel.Controls.Add(m_entryLabels[i], 0, i);
                 tablePanel.Controls.Add(m_entryUpDowns[i], 1, i);
             }

@@ -27,7 +27,6 @@ namespace UMSetup
             this.channelUpDown.Name = "channelUpDown";
             this.channelUpDown.Size = new System.Drawing.Size(50, 19);
             this.channelUpDown.TabIndex = 1;
-            this.channelUpDown.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // startButton
             // 

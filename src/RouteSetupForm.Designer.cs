@@ -48,7 +48,6 @@ namespace UMSetup
             // 
             this.tablePanel.ColumnCount = 1;
             this.tablePanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tablePanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tablePanel.Location = new System.Drawing.Point(3, 3);
             this.tablePanel.Name = "tablePanel";
             this.tablePanel.RowCount = 1;

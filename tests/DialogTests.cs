@@ -22,6 +22,7 @@ namespace UMSetup.Tests
                 string[] shown = null;
                 bool[] enabled = null;
                 bool offersOwnOrEarlier = true;
+                bool lastRelayInsideTable = false;
 
                 Gui.Answer(() => Gui.Click(details, "中継ルート設定"), f =>
                 {
@@ -29,6 +30,7 @@ namespace UMSetup.Tests
                     waitShown = wait.Visible;
                     shown = new[] { Gui.Field<ComboBox[]>(f, "m_usageComboBox")[0].Text, routes[0, 0].Text, routes[0, 1].Text, routes[0, 2].Text };
                     enabled = new[] { routes[0, 2].Enabled, routes[0, 3].Enabled };
+                    lastRelayInsideTable = routes[31, 4].Right <= Gui.Field<TableLayoutPanel>(f, "tablePanel").Width;
                     // No slave relays through itself or twice through one station.
                     offersOwnOrEarlier = routes[0, 2].FindStringExact("1") >= 0 || routes[0, 2].FindStringExact("3") >= 0;
                     routes[0, 2].SelectedItem = "4";
@@ -38,6 +40,7 @@ namespace UMSetup.Tests
                 Assert.Equal(new[] { "使用", "2", "3", "なし" }, shown);
                 Assert.Equal(new[] { true, false }, enabled);
                 Assert.False(offersOwnOrEarlier);
+                Assert.True(lastRelayInsideTable);
                 Assert.Equal(2, prop.Routes[0].RelayCount);
                 Assert.Equal(0, prop.Routes[0].Route[2]);
 

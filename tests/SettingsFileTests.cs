@@ -33,6 +33,10 @@ namespace UMSetup.Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             string file = Path.Combine(dir, "unit.ums");
+            // The dialogs remember the folder in the user's settings; the user's own is put back.
+            object settings = typeof(MainForm).Assembly.GetType("UMSetup.Properties.Settings").GetProperty("Default").GetValue(null);
+            PropertyInfo folder = settings.GetType().GetProperty("LastAccessedDataFolder");
+            object userFolder = folder.GetValue(settings);
             Gui.Run(() =>
             {
                 MainForm main = new MainForm(false);
@@ -75,6 +79,8 @@ namespace UMSetup.Tests
                 Assert.Equal("tabPageCustom8", Gui.Field<TabControl>(details, "tabControl1").SelectedTab.Name);
                 Assert.Equal(7, Gui.Field<NumericUpDown>(details, "custom8PanIDUpDown").Value);
             });
+            folder.SetValue(settings, userFolder);
+            settings.GetType().GetMethod("Save").Invoke(settings, null);
         }
     }
 }
