@@ -14,9 +14,8 @@ namespace UMSetup
             this.consoleTextBox.Multiline = true;
             this.consoleTextBox.Name = "consoleTextBox";
             this.consoleTextBox.ReadOnly = true;
-            this.consoleTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.consoleTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.consoleTextBox.TabIndex = 0;
-            this.consoleTextBox.WordWrap = false;
             // 
             // ConsoleForm
             // 

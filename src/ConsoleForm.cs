@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace UMSetup
 {
     /// <summary>
-    /// Shows the program's console output, which it takes over when it is created.
+    /// Shows the program's console output, which it takes over when it is created. Its lines
+    /// wrap: Mono lays out one long line (a unit's settings) very slowly.
     /// </summary>
     public partial class ConsoleForm : Form
     {
