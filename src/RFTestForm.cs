@@ -55,7 +55,8 @@ namespace UMSetup
             byte channel = (byte)channelUpDown.Value;
             if (m_detailsForm.IsUm900Freq(prop))
             {
-                channel = m_detailsForm.ConvertUI_SGChannelToCmdChannel(channel, (byte)(m_detailsForm.FepDevice(prop) ? 36 : 37));
+                // setFrequency made the box's maximum the unit's limit: 36 for FEP devices, else 37.
+                channel = m_detailsForm.ConvertUI_SGChannelToCmdChannel(channel, (byte)channelUpDown.Maximum);
             }
             else
             {
