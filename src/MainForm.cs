@@ -41,10 +41,28 @@ namespace UMSetup
             m_detailsForm.setRFTestForm(new RFTestForm(this));
             m_detailsForm.setAdvancedMode(advancedMode);
             m_detailsForm.FormClosing += new FormClosingEventHandler(detailsForm_FormClosing);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono draws the text of a right-aligned number box under its spin buttons.
+                alignNumbersLeft(m_detailsForm);
+            }
             portComboBox.Items.AddRange(SerialPort.GetPortNames());
             if (portComboBox.Items.Count > 0)
             {
                 portComboBox.SelectedIndex = 0;
+            }
+        }
+
+        static void alignNumbersLeft(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                NumericUpDown number = control as NumericUpDown;
+                if (number != null)
+                {
+                    number.TextAlign = HorizontalAlignment.Left;
+                }
+                alignNumbersLeft(control);
             }
         }
 
