@@ -31,7 +31,6 @@ namespace UMSetup
             this.tablePanel.ColumnCount = 2;
             this.tablePanel.Name = "tablePanel";
             this.tablePanel.TabIndex = 0;
-
             // 
             // panel1
             // 
@@ -76,7 +75,7 @@ namespace UMSetup
             this.MinimizeBox = false;
             this.Name = "TableDialog";
             this.ShowInTaskbar = false;
-                        this.flowLayoutPanel1.ResumeLayout(false);
+            this.flowLayoutPanel1.ResumeLayout(false);
             this.flowLayoutPanel1.PerformLayout();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
