@@ -40,17 +40,22 @@ namespace UMSetup {
             
             if (m_openFileDialog.ShowDialog() == DialogResult.OK) {
                 XmlSerializer serializer = new XmlSerializer(typeof(UMProperty));
-                m_settingsFileName = m_openFileDialog.FileName;
                 //最終アクセスフォルダの更新
-                String path = Path.GetDirectoryName(m_settingsFileName);
+                String path = Path.GetDirectoryName(m_openFileDialog.FileName);
                 // The folder is stored and saved before the file is read, so it is remembered even
-                // if deserialization throws.
+                // if the file cannot be read.
                 UMSetup.Properties.Settings.Default.LastAccessedDataFolder = path;
                 UMSetup.Properties.Settings.Default.Save();
                 // A UTF-8 reader without a byte order mark; StreamReader still detects one if the
                 // file has it.
-                using (StreamReader file = new StreamReader(m_settingsFileName, new UTF8Encoding(false))) {
-                    UMProperty newProp = (UMProperty)serializer.Deserialize(file);
+                using (StreamReader file = new StreamReader(m_openFileDialog.FileName, new UTF8Encoding(false))) {
+                    UMProperty newProp;
+                    try {
+                        newProp = (UMProperty)serializer.Deserialize(file);
+                    } catch (InvalidOperationException) {
+                        MessageBox.Show("設定ファイルを読み込めません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     byte oldMode = m_mainForm.DeviceProperty.Mode;
                     // The checkbox decides whether the mode stored in the file may replace the
                     // current mode.
@@ -64,6 +69,7 @@ namespace UMSetup {
 
                     updateProperties(m_mainForm.DeviceProperty);
                 }
+                m_settingsFileName = m_openFileDialog.FileName;
                 settingsFilePath.Text = m_settingsFileName;
                 // Saving is enabled only after a file has been opened, because m_settingsFileName
                 // is set from this dialog.

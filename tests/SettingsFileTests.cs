@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -78,6 +79,29 @@ namespace UMSetup.Tests
                 Assert.Equal("UNIT-A", prop.UnitName);
                 Assert.Equal("tabPageCustom8", Gui.Field<TabControl>(details, "tabControl1").SelectedTab.Name);
                 Assert.Equal(7, Gui.Field<NumericUpDown>(details, "custom8PanIDUpDown").Value);
+
+                // A file that holds no settings gives a message; the open file stays the one saved to.
+                string bad = Path.Combine(dir, "bad.ums");
+                File.WriteAllText(bad, "no settings");
+                string message = null;
+                Timer closer = new Timer() { Interval = 300 };
+                closer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Text == "エラー");
+                    if (box != null)
+                    {
+                        message = box.Text;
+                        box.Close();
+                    }
+                };
+                closer.Start();
+                ChooseFile(details, "m_openFileDialog", new OpenFileDialog(), bad, "openMenuItem");
+                closer.Dispose();
+                Assert.Equal("エラー", message);
+                Assert.Equal(file, Gui.Field<Label>(details, "settingsFilePath").Text);
+                Gui.Field<ToolStripMenuItem>(details, "saveMenuItem").PerformClick();
+                Assert.Equal("no settings", File.ReadAllText(bad));
+                Assert.Equal(9, Load(file).Mode);
             });
             folder.SetValue(settings, userFolder);
             settings.GetType().GetMethod("Save").Invoke(settings, null);
