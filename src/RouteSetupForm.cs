@@ -154,8 +154,8 @@ namespace UMSetup
             findColumnAndRowOfRouteComboBox(cb, out slave, out relay);
             if ((slave != -1) && (relay != -1))
             {
-                enableRouteComboBoxes(slave);
                 updateRouteComboBoxItems(slave);
+                enableRouteComboBoxes(slave);
             }
         }
 
@@ -258,6 +258,12 @@ namespace UMSetup
             for (int i = 0; i < Consts.kNumSlave; i++)
             {
                 m_usageComboBox[i].SelectedIndex = (int)prop.Routes[i].Usage;
+                // The lists still leave out the stations of the routes shown before, so every relay
+                // goes back to "none" first, which refills them.
+                for (int j = 0; j < Consts.kMaxRelayStation; j++)
+                {
+                    m_routeComboBox[i, j].SelectedIndex = 0;
+                }
                 for (int j = 0; j < Consts.kMaxRelayStation; j++)
                 {
                     // Detached so that setting each relay in turn does not filter lists before all

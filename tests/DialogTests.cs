@@ -23,6 +23,7 @@ namespace UMSetup.Tests
                 bool[] enabled = null;
                 bool offersOwnOrEarlier = true;
                 bool lastRelayInsideTable = false;
+                bool openAfterNone = true;
 
                 Gui.Answer(() => Gui.Click(details, "中継ルート設定"), f =>
                 {
@@ -33,6 +34,9 @@ namespace UMSetup.Tests
                     lastRelayInsideTable = routes[31, 4].Right <= Gui.Field<TableLayoutPanel>(f, "tablePanel").Width;
                     // No slave relays through itself or twice through one station.
                     offersOwnOrEarlier = routes[0, 2].FindStringExact("1") >= 0 || routes[0, 2].FindStringExact("3") >= 0;
+                    // Relay 1 takes relay 2's station, so relay 2 falls back to none and relay 3 closes.
+                    routes[0, 0].SelectedItem = "3";
+                    openAfterNone = routes[0, 1].Text != "なし" || routes[0, 2].Enabled;
                     routes[0, 2].SelectedItem = "4";
                     Gui.Click(f, "キャンセル");
                 });
@@ -41,6 +45,7 @@ namespace UMSetup.Tests
                 Assert.Equal(new[] { true, false }, enabled);
                 Assert.False(offersOwnOrEarlier);
                 Assert.True(lastRelayInsideTable);
+                Assert.False(openAfterNone);
                 Assert.Equal(2, prop.Routes[0].RelayCount);
                 Assert.Equal(0, prop.Routes[0].Route[2]);
 
