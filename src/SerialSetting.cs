@@ -94,9 +94,9 @@ namespace UMSetup
             m_databits = databits;
             m_parity = parity;
             m_stopbits = stopbits;
-            // Integer division throughout: at 19200 baud, 50 / (19200 / 9600) = 25, which is then
+            // Integer division throughout: at 19200 baud, 50 * 9600 / 19200 = 25, which is then
             // multiplied by BaudScanTimeoutMultiplier and BaudScanTimeoutOffset is added.
-            m_timeout = 50 / (baud / 9600) * Properties.Settings.Default.BaudScanTimeoutMultiplier + Properties.Settings.Default.BaudScanTimeoutOffset;
+            m_timeout = 50 * 9600 / baud * Properties.Settings.Default.BaudScanTimeoutMultiplier + Properties.Settings.Default.BaudScanTimeoutOffset;
         }
     }
 
