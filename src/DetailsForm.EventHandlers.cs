@@ -156,14 +156,14 @@ namespace UMSetup {
         private void rs232SettingsButton_Click(object sender, EventArgs e) {
             // One dialog serves both serial types; the type passed here decides which settings it
             // shows and writes back.
-            m_serialSetupForm.UpdateProperies(SerialType.SerialRS232C, m_mainForm.DeviceProperty);
+            m_serialSetupForm.UpdateProperties(SerialType.SerialRS232C, m_mainForm.DeviceProperty);
             if (m_serialSetupForm.ShowDialog(this) == DialogResult.OK) {
                 m_serialSetupForm.readPropertiesFromUI(m_mainForm.DeviceProperty);
             }
         }
 
         private void rs485SettingsButton_Click(object sender, EventArgs e) {
-            m_serialSetupForm.UpdateProperies(SerialType.SerialRS485, m_mainForm.DeviceProperty);
+            m_serialSetupForm.UpdateProperties(SerialType.SerialRS485, m_mainForm.DeviceProperty);
             if (m_serialSetupForm.ShowDialog(this) == DialogResult.OK) {
                 m_serialSetupForm.readPropertiesFromUI(m_mainForm.DeviceProperty);
             }

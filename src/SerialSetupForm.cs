@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace UMSetup
 {
     /// <summary>
-    /// One of the unit's serial ports; UpdateProperies chooses which.
+    /// One of the unit's serial ports; UpdateProperties chooses which.
     /// </summary>
     public partial class SerialSetupForm : TableDialog
     {
@@ -24,7 +24,7 @@ namespace UMSetup
         /// The lists hold data bits from 7, parity in the order of Parity (none, odd, even) and
         /// stop bits from StopBits.One.
         /// </summary>
-        public void UpdateProperies(SerialType type, UMProperty prop)
+        public void UpdateProperties(SerialType type, UMProperty prop)
         {
             m_serialType = type;
             this.Text = type == SerialType.SerialRS232C ? "RS-232C設定" : "RS-485設定";
