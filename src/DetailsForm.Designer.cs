@@ -53,7 +53,7 @@ namespace UMSetup
             this.stdMasterSlaveComboBox = new System.Windows.Forms.ComboBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel();
-            this.customStardlabelFreq = new System.Windows.Forms.Label();
+            this.stdlabelFreq = new System.Windows.Forms.Label();
             this.stdFreqUpDown = new System.Windows.Forms.NumericUpDown();
             this.panel7 = new System.Windows.Forms.Panel();
             this.stdCommErrorTimeoutUpDown = new System.Windows.Forms.NumericUpDown();
@@ -1025,7 +1025,7 @@ namespace UMSetup
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel6.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel6.Controls.Add(this.customStardlabelFreq, 2, 0);
+            this.tableLayoutPanel6.Controls.Add(this.stdlabelFreq, 2, 0);
             this.tableLayoutPanel6.Controls.Add(this.stdFreqUpDown, 1, 0);
             this.tableLayoutPanel6.Controls.Add(this.panel7, 1, 2);
             this.tableLayoutPanel6.Controls.Add(this.stdStatusOutputComboBox, 1, 4);
@@ -1050,21 +1050,21 @@ namespace UMSetup
             this.tableLayoutPanel6.Size = new System.Drawing.Size(350, 128);
             this.tableLayoutPanel6.TabIndex = 0;
             // 
-            // customStardlabelFreq
+            // stdlabelFreq
             // 
-            this.customStardlabelFreq.AllowDrop = true;
-            this.customStardlabelFreq.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.stdlabelFreq.AllowDrop = true;
+            this.stdlabelFreq.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.customStardlabelFreq.AutoSize = true;
-            this.customStardlabelFreq.BackColor = System.Drawing.Color.Transparent;
-            this.customStardlabelFreq.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.customStardlabelFreq.Location = new System.Drawing.Point(260, 0);
-            this.customStardlabelFreq.Name = "customStardlabelFreq";
-            this.customStardlabelFreq.Size = new System.Drawing.Size(87, 25);
-            this.customStardlabelFreq.TabIndex = 6;
-            this.customStardlabelFreq.Text = "MHz";
-            this.customStardlabelFreq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.stdlabelFreq.AutoSize = true;
+            this.stdlabelFreq.BackColor = System.Drawing.Color.Transparent;
+            this.stdlabelFreq.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.stdlabelFreq.Location = new System.Drawing.Point(260, 0);
+            this.stdlabelFreq.Name = "stdlabelFreq";
+            this.stdlabelFreq.Size = new System.Drawing.Size(87, 25);
+            this.stdlabelFreq.TabIndex = 6;
+            this.stdlabelFreq.Text = "MHz";
+            this.stdlabelFreq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // stdFreqUpDown
             // 

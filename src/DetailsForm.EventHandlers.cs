@@ -395,10 +395,10 @@ namespace UMSetup {
         private void stdFreqUpDown_ValueChanged(object sender, System.EventArgs e) {
             UMProperty prop = m_mainForm.DeviceProperty;
             // Same channel-to-MHz rule as custom1FreqUpDown_ValueChanged, shown on
-            // customStardlabelFreq.
+            // stdlabelFreq.
             if (subGigaFrequencyUsed(prop)) {
                 double val = 920.6 + (double)stdFreqUpDown.Value * 0.2;
-                customStardlabelFreq.Text = val.ToString("F1") + "MHz";
+                stdlabelFreq.Text = val.ToString("F1") + "MHz";
             } else {
                 double val;
                 if (stdFreqUpDown.Value >= 18) {
@@ -406,9 +406,9 @@ namespace UMSetup {
                 } else {
                     val = 2405d + (double)stdFreqUpDown.Value * 5d;
                 }
-                customStardlabelFreq.Text = val.ToString("F0") + "MHz";
+                stdlabelFreq.Text = val.ToString("F0") + "MHz";
             }
-            customStardlabelFreq.Refresh();
+            stdlabelFreq.Refresh();
         }
 
         private void stdFlowLayoutPanel_Paint(object sender, PaintEventArgs e) {

@@ -58,7 +58,7 @@ namespace UMSetup
                         // channel 10 is 922.6 MHz, channel 36 is 927.8 MHz and channel 37 is 928.0
                         // MHz.
                         dFreq = 920.6 + (double)stdFreqUpDown.Value * 0.2;
-                        customStardlabelFreq.Text = dFreq.ToString() + "MHz";
+                        stdlabelFreq.Text = dFreq.ToString() + "MHz";
                         if (isUM900Speed1K(prop))
                         {
                             // The polling interval unit depends on band and speed: 1 s for the
@@ -82,7 +82,7 @@ namespace UMSetup
 						    dFreq = 2493;
 					    else
 						    dFreq = 2405 + (double)stdFreqUpDown.Value * 5;
-					    customStardlabelFreq.Text = dFreq.ToString() + "MHz";
+					    stdlabelFreq.Text = dFreq.ToString() + "MHz";
 					    stdPollingInterUnitLabel.Text = "x 10ms";
                     }
 					stdMasterSlaveComboBox.SelectedIndex = prop.MasterSlave;

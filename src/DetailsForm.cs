@@ -308,7 +308,7 @@ namespace UMSetup {
         private CheckBox updateModeOnFileReadCheckBox;
         private ComboBox stdStatusOutputComboBox;
         private Label label37;
-        private Label customStardlabelFreq;
+        private Label stdlabelFreq;
         private Label label36;
         public GroupBox groupBox4;
         private Label custom0labelFreq;

@@ -61,8 +61,8 @@ namespace UMSetup.Tests
         }
 
         [Theory]
-        [InlineData(UIMode.Standard, UnitType.UnitARM24, "customStardlabelFreq", "2420MHz")]
-        [InlineData(UIMode.Standard, UnitType.ExternalModemARM920, "customStardlabelFreq", "924.6MHz")]
+        [InlineData(UIMode.Standard, UnitType.UnitARM24, "stdlabelFreq", "2420MHz")]
+        [InlineData(UIMode.Standard, UnitType.ExternalModemARM920, "stdlabelFreq", "924.6MHz")]
         [InlineData(UIMode.ExpansionUnit, UnitType.Expansion, null, null)]
         [InlineData(UIMode.Custom0, UnitType.UnitARM24, "custom0labelFreq", "2420MHz")]
         [InlineData(UIMode.Custom0, UnitType.MeasurementARM920_Quad, "custom0labelFreq", "924.6MHz")]
