@@ -216,7 +216,7 @@ namespace UMSetup
         private void enableRouteComboBoxes(int slave)
         {
             bool enable = true;
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < Consts.kMaxRelayStation; i++)
             {
                 m_routeComboBox[slave, i].Enabled = enable;
                 if ((enable) && (m_routeComboBox[slave, i].SelectedIndex == 0))
@@ -292,7 +292,7 @@ namespace UMSetup
             for (int i = 0; i < Consts.kNumSlave; i++)
             {
                 prop.Routes[i].Usage = (byte)m_usageComboBox[i].SelectedIndex;
-                for (int j = 0; j < 5; j++)
+                for (int j = 0; j < Consts.kMaxRelayStation; j++)
                 {
                     // Clears old values so that relays after the first "none" read back as 0.
                     prop.Routes[i].Route[j] = 0;
