@@ -41,10 +41,9 @@ namespace UMSetup {
             if (m_openFileDialog.ShowDialog() == DialogResult.OK) {
                 XmlSerializer serializer = new XmlSerializer(typeof(UMProperty));
                 //最終アクセスフォルダの更新
-                String path = Path.GetDirectoryName(m_openFileDialog.FileName);
                 // The folder is stored and saved before the file is read, so it is remembered even
                 // if the file cannot be read.
-                UMSetup.Properties.Settings.Default.LastAccessedDataFolder = path;
+                UMSetup.Properties.Settings.Default.LastAccessedDataFolder = Path.GetDirectoryName(m_openFileDialog.FileName);
                 UMSetup.Properties.Settings.Default.Save();
                 // A UTF-8 reader without a byte order mark; StreamReader still detects one if the
                 // file has it.
@@ -312,8 +311,7 @@ namespace UMSetup {
             // The pulse mode index is read before the item list is replaced, because Items.Clear
             // drops the selection.
             int nCurrentPulseMode = custom8PulseModeComboBox.SelectedIndex;
-            int nSlaveMaster = custom8MasterSlaveComboBox.SelectedIndex;
-            switch (nSlaveMaster) {
+            switch (custom8MasterSlaveComboBox.SelectedIndex) {
                 case 0: //パルス転送親機
                     custom8MasterOnlyLayoutPanel.Visible = true;
                     custom8SlaveOnlyLayoutPanel.Visible = false;

@@ -18,23 +18,23 @@ namespace UMSetup
 			{
 				case UIMode.Standard:
                     // UM900対応により、標準ビューのレピーターIDは動的に範囲を定義する
-                    if (((decimal)prop.ID) > stdRepeaterIDUpDown.Maximum)
+                    if (prop.ID > stdRepeaterIDUpDown.Maximum)
                     {
                         stdRepeaterIDUpDown.Value = stdRepeaterIDUpDown.Maximum;
                     }
-                    else if (((decimal)prop.ID) < stdRepeaterIDUpDown.Minimum)
+                    else if (prop.ID < stdRepeaterIDUpDown.Minimum)
                     {
                         stdRepeaterIDUpDown.Value = stdRepeaterIDUpDown.Minimum;
                     }
                     else
                     {
-                        stdRepeaterIDUpDown.Value = (decimal)prop.ID;
+                        stdRepeaterIDUpDown.Value = prop.ID;
                     }
-					stdPanIDUpDown.Value = (decimal)prop.PanID;
+					stdPanIDUpDown.Value = prop.PanID;
 					// SelectedIndex throws if the stored value is not a valid index for the combo
 					// box items. Stored values must match the item order.
 					stdCommErrorOutputComboBox.SelectedIndex = prop.ErrorAction;
-					stdCommErrorTimeoutUpDown.Value = (decimal)prop.ErrorTimeThreshold;
+					stdCommErrorTimeoutUpDown.Value = prop.ErrorTimeThreshold;
                     if (subGigaFrequencyUsed(prop))
                     {
                         // 親機のみUM910Cも設定可能とする。
@@ -88,31 +88,31 @@ namespace UMSetup
 					stdMasterSlaveComboBox.SelectedIndex = prop.MasterSlave;
 					stdPortLogicComboBox.SelectedIndex = prop.OutputPolarity;
 					stdStatusOutputComboBox.SelectedIndex = prop.StatusOutputPort;
-					stdPollingIntervalUpDown.Value = (decimal)prop.RFPollingInterval;
+					stdPollingIntervalUpDown.Value = prop.RFPollingInterval;
 					break;
 				case UIMode.ExpansionUnit:
 					expCommErrorOutputComboBox.SelectedIndex = prop.ErrorAction;
-					expExtIDUpDown.Value = (decimal)prop.ExtID;
+					expExtIDUpDown.Value = prop.ExtID;
 					expPortLogicComboBox.SelectedIndex = prop.OutputPolarity;
 					break;
 				case UIMode.Custom0:
                     // UM900対応により、標準ビューのレピーターIDは動的に範囲を定義する
-                    if (((decimal)prop.ID) > custom0RepeaterIDUpDown.Maximum)
+                    if (prop.ID > custom0RepeaterIDUpDown.Maximum)
                     {
                         custom0RepeaterIDUpDown.Value = custom0RepeaterIDUpDown.Maximum;
                     }
-                    else if (((decimal)prop.ID) < custom0RepeaterIDUpDown.Minimum)
+                    else if (prop.ID < custom0RepeaterIDUpDown.Minimum)
                     {
                         custom0RepeaterIDUpDown.Value = custom0RepeaterIDUpDown.Minimum;
                     }
                     else
                     {
-                        custom0RepeaterIDUpDown.Value = (decimal)prop.ID;
+                        custom0RepeaterIDUpDown.Value = prop.ID;
                     }
-					custom0PanIDUpDown.Value = (decimal)prop.PanID;
+					custom0PanIDUpDown.Value = prop.PanID;
 					custom0CommErrorOutputComboBox.SelectedIndex = prop.ErrorAction;
-					custom0CommErrorTimeoutUpDown.Value = (decimal)prop.ErrorTimeThreshold;
-					custom0ExtUnitCountUpDown.Value = (decimal)prop.ExtCount;
+					custom0CommErrorTimeoutUpDown.Value = prop.ErrorTimeThreshold;
+					custom0ExtUnitCountUpDown.Value = prop.ExtCount;
                     if (subGigaFrequencyUsed(prop))
                     {
                         // 親機のみUM910Cも設定可能とする。
@@ -151,38 +151,38 @@ namespace UMSetup
 					custom0MasterSlaveComboBox.SelectedIndex = prop.MasterSlave;
 					custom0PortLogicComboBox.SelectedIndex = prop.OutputPolarity;
 					custom0StatusOutputComboBox.SelectedIndex = prop.StatusOutputPort;
-					custom0PollingIntervalUpDown.Value = (decimal)prop.RFPollingInterval;
+					custom0PollingIntervalUpDown.Value = prop.RFPollingInterval;
 					break;
 				case UIMode.Custom1:
-					if (((decimal)prop.ID) > custom1SlaveIDUpDown.Maximum)
+					if (prop.ID > custom1SlaveIDUpDown.Maximum)
 					{
 						custom1SlaveIDUpDown.Value = custom1SlaveIDUpDown.Maximum;
 					}
-					else if (((decimal)prop.ID) < custom1SlaveIDUpDown.Minimum)
+					else if (prop.ID < custom1SlaveIDUpDown.Minimum)
 					{
 						custom1SlaveIDUpDown.Value = custom1SlaveIDUpDown.Minimum;
 					}
 					else
 					{
-						custom1SlaveIDUpDown.Value = (decimal)prop.ID;
+						custom1SlaveIDUpDown.Value = prop.ID;
 					}
                     // UM900対応により、標準ビューのレピーターIDは動的に範囲を定義する
-                    if (((decimal)prop.ID) > custom1RepeaterIDUpDown.Maximum)
+                    if (prop.ID > custom1RepeaterIDUpDown.Maximum)
                     {
                         custom1RepeaterIDUpDown.Value = custom1RepeaterIDUpDown.Maximum;
                     }
-                    else if (((decimal)prop.ID) < custom1RepeaterIDUpDown.Minimum)
+                    else if (prop.ID < custom1RepeaterIDUpDown.Minimum)
                     {
                         custom1RepeaterIDUpDown.Value = custom1RepeaterIDUpDown.Minimum;
                     }
                     else
                     {
-                        custom1RepeaterIDUpDown.Value = (decimal)prop.ID;
+                        custom1RepeaterIDUpDown.Value = prop.ID;
                     }
-					custom1PanIDUpDown.Value = (decimal)prop.PanID;
+					custom1PanIDUpDown.Value = prop.PanID;
 					custom1CommErrorOutputComboBox.SelectedIndex = prop.ErrorAction;
-					custom1CommErrorTimeoutUpDown.Value = (decimal)prop.ErrorTimeThreshold;
-					custom1ErrorDetectCountUpDown.Value = (decimal)prop.ErrorCountThreshold;
+					custom1CommErrorTimeoutUpDown.Value = prop.ErrorTimeThreshold;
+					custom1ErrorDetectCountUpDown.Value = prop.ErrorCountThreshold;
                     if (subGigaFrequencyUsed(prop))
                     {
                         // 親機のみUM910Cも設定可能とする。
@@ -220,39 +220,39 @@ namespace UMSetup
                     }
 					custom1MasterSlaveComboBox.SelectedIndex = prop.MasterSlave;
 					custom1PortLogicComboBox.SelectedIndex = prop.OutputPolarity;
-					custom1SlaveUnitCountUpDown.Value = (decimal)prop.SlaveCount;
+					custom1SlaveUnitCountUpDown.Value = prop.SlaveCount;
 					custom1StatusOutputComboBox.SelectedIndex = prop.StatusOutputPort;
-					custom1PollingIntervalUpDown.Value = (decimal)prop.RFPollingInterval;
+					custom1PollingIntervalUpDown.Value = prop.RFPollingInterval;
 					break;
 				case UIMode.Pulse:
-					if (((decimal)prop.ID) > custom8SlaveIDUpDown.Maximum)
+					if (prop.ID > custom8SlaveIDUpDown.Maximum)
 					{
 						custom8SlaveIDUpDown.Value = custom8SlaveIDUpDown.Maximum;
 					}
-					else if (((decimal)prop.ID) < custom8SlaveIDUpDown.Minimum)
+					else if (prop.ID < custom8SlaveIDUpDown.Minimum)
 					{
 						custom8SlaveIDUpDown.Value = custom8SlaveIDUpDown.Minimum;
 					}
 					else
 					{
-						custom8SlaveIDUpDown.Value = (decimal)prop.ID;
+						custom8SlaveIDUpDown.Value = prop.ID;
 					}
                     // UM900対応により、標準ビューのレピーターIDは動的に範囲を定義する
-                    if (((decimal)prop.ID) > custom8RepeaterIDUpDown.Maximum)
+                    if (prop.ID > custom8RepeaterIDUpDown.Maximum)
                     {
                         custom8RepeaterIDUpDown.Value = custom8RepeaterIDUpDown.Maximum;
                     }
-                    else if (((decimal)prop.ID) < custom8RepeaterIDUpDown.Minimum)
+                    else if (prop.ID < custom8RepeaterIDUpDown.Minimum)
                     {
                         custom8RepeaterIDUpDown.Value = custom8RepeaterIDUpDown.Minimum;
                     }
                     else
                     {
-                        custom8RepeaterIDUpDown.Value = (decimal)prop.ID;
+                        custom8RepeaterIDUpDown.Value = prop.ID;
                     }
-					custom8PanIDUpDown.Value = (decimal)prop.PanID;
+					custom8PanIDUpDown.Value = prop.PanID;
 					custom8CommErrorOutputComboBox.SelectedIndex = prop.ErrorAction;
-					custom8CommErrorTimeoutUpDown.Value = (decimal)prop.ErrorTimeThreshold;
+					custom8CommErrorTimeoutUpDown.Value = prop.ErrorTimeThreshold;
                     if (subGigaFrequencyUsed(prop))
                     {
                         // 親機のみUM910Cも設定可能とする。
@@ -288,13 +288,13 @@ namespace UMSetup
 					    custom8labelFreq.Text = dFreq.ToString() + "MHz";
 					    custom8PollInterUnitLabel.Text = "x 10ms";
                     }
-					custom8InputScanIntervalUpDown.Value = (decimal)prop.InputScanInterval;
+					custom8InputScanIntervalUpDown.Value = prop.InputScanInterval;
 					custom8MasterSlaveComboBox.SelectedIndex = prop.MasterSlave;
-					custom8SlaveUnitCountUpDown.Value = (decimal)prop.SlaveCount;
+					custom8SlaveUnitCountUpDown.Value = prop.SlaveCount;
 					custom8OutputWidth1ComboBox.Text = prop.PulseWidth1.ToString();
 					custom8OutputWidth2ComboBox.Text = prop.PulseWidth2.ToString();		// Text側の選択肢から文字列が検索されるのでSelectedIndexに入れてはいけない
 					custom8PortLogicComboBox.SelectedIndex = prop.OutputPolarity;
-					custom8PulseCountThresholdUpDown.Value = (decimal)prop.PulseCountThreshold;
+					custom8PulseCountThresholdUpDown.Value = prop.PulseCountThreshold;
 					// The list is rebuilt for the current role before SelectedIndex is set.
 					// PulseMode is an index into whichever list was loaded.
 					custom8PulseModeComboBox.Items.Clear();
@@ -308,7 +308,7 @@ namespace UMSetup
 					}
 					custom8PulseModeComboBox.SelectedIndex = prop.PulseMode;
 					custom8StatusOutputComboBox.SelectedIndex = prop.StatusOutputPort;
-					custom8PollingIntervalUpDown.Value = (decimal)prop.RFPollingInterval;
+					custom8PollingIntervalUpDown.Value = prop.RFPollingInterval;
 					break;
 
 				case UIMode.DataCollect:
@@ -332,7 +332,7 @@ namespace UMSetup
 						dtcCommonEventAlarmCheckBox.Checked = ((prop.AnalogCommonSettings & 0x04) != 0x00);          // bit 2
 						dtcCommonEventRS485CheckBox.Checked = ((prop.AnalogCommonSettings & 0x08) != 0x00);          // bit 3
 						dtcCommonEventManualCheckBox.Checked = ((prop.AnalogCommonSettings & 0x10) != 0x00); 		// bit 4
-						evtAlarmTimeUpDown.Value = (prop.AnalogAlarmTime);
+						evtAlarmTimeUpDown.Value = prop.AnalogAlarmTime;
 					}
 					else
 					{
@@ -343,7 +343,7 @@ namespace UMSetup
 						dtcCommonEventAlarmCheckBox.Checked = ((prop.EventCommonSettings & 0x04) != 0x00);
 						dtcCommonEventRS485CheckBox.Checked = ((prop.EventCommonSettings & 0x08) != 0x00);
 						dtcCommonEventManualCheckBox.Checked = ((prop.EventCommonSettings & 0x10) != 0x00);
-						evtAlarmTimeUpDown.Value = (prop.EventAlarmTime);
+						evtAlarmTimeUpDown.Value = prop.EventAlarmTime;
 					}
                     // Data-collect mode always uses 37 as the sub-GHz limit, with no FEP
                     // distinction. The write side uses 37 as well.
@@ -361,23 +361,22 @@ namespace UMSetup
                         dtcFreq2UpDown.Maximum = 18;
                         dtcFreq2UpDown.Value = ConvertCmdChannelToUIChannel(prop.ATLANFrequency2);
                     }
-					dtcFreqTableCountUpDown.Value = (prop.FrequencyTableCount);
+					dtcFreqTableCountUpDown.Value = prop.FrequencyTableCount;
 
-					dcAddressUpDown.Value = (prop.ID);
-					dcPanIDUpDown.Value = (prop.PanID);
+					dcAddressUpDown.Value = prop.ID;
+					dcPanIDUpDown.Value = prop.PanID;
 
-					evtPulseThresholdCountUpDown.Value = (decimal)prop.EventPulseCountThreshold;
+					evtPulseThresholdCountUpDown.Value = prop.EventPulseCountThreshold;
 
 					analogDigitalEventCounterCheckBox.Checked = ((prop.AnalogDigitalInput & 0x08) != 0x00);
 					analogDigitalEventDownCheckBox.Checked = ((prop.AnalogDigitalInput & 0x04) == 0x04);
 					analogDigitalEventUpCheckBox.Checked = ((prop.AnalogDigitalInput & 0x02) == 0x02);
-					analogDigitalCounterUpDown.Value = (decimal)prop.AnalogPulseCountThreshold;
+					analogDigitalCounterUpDown.Value = prop.AnalogPulseCountThreshold;
 					break;
 			}
 			// バージョンは「～-アプリバージョン-ファームウェアバージョン」の形式で表示する
 			// ～部分は機種ごとに判断
-            string strVersion = string.Format("{0}-{1}-{2}", prop.appVersion, prop.UMAppVersion, prop.UMStackVersion);
-			versionLabel.Text = strVersion;
+			versionLabel.Text = string.Format("{0}-{1}-{2}", prop.appVersion, prop.UMAppVersion, prop.UMStackVersion);
 			unitNameLabel.Text = prop.UnitName;
 			boardSerialLabel.Text = prop.DeviceSN;
 
@@ -622,8 +621,8 @@ namespace UMSetup
                     // on display.
                     if (subGigaFrequencyUsed(prop))
                     {
-                        prop.ATLANFrequency1 = ConvertUI_SGChannelToCmdChannel((byte)dtcFreq1UpDown.Value,(byte)37);
-                        prop.ATLANFrequency2 = ConvertUI_SGChannelToCmdChannel((byte)dtcFreq2UpDown.Value, (byte)37);
+                        prop.ATLANFrequency1 = ConvertUI_SGChannelToCmdChannel((byte)dtcFreq1UpDown.Value, 37);
+                        prop.ATLANFrequency2 = ConvertUI_SGChannelToCmdChannel((byte)dtcFreq2UpDown.Value, 37);
                     }
                     else
                     { 
@@ -704,10 +703,9 @@ namespace UMSetup
 					// ファイルを上書き保存で開く
 					m_settingsFileName = m_saveFileDialog.FileName;
 					// 設定保存用フォルダを記録
-					string str = System.IO.Path.GetDirectoryName(m_settingsFileName);
 					// The folder is remembered before the file is written, so it is kept even if
 					// writing fails.
-					Settings.Default.LastAccessedDataFolder = str;
+					Settings.Default.LastAccessedDataFolder = Path.GetDirectoryName(m_settingsFileName);
 					Settings.Default.Save();
 					// Passing false overwrites any existing file. UTF8Encoding(false) writes no
 					// byte order mark.

@@ -604,8 +604,7 @@ namespace UMSetup {
         /// </summary>
         private bool subGigaFrequencyUsed(UMProperty prop)
         {
-            UnitType atr = prop.DeviceAttribute;
-            switch (atr) {
+            switch (prop.DeviceAttribute) {
                 case UnitType.MeasurementARM920:
                 case UnitType.RemoteModemARM920:
                 case UnitType.ExternalModemARM920:
@@ -621,8 +620,7 @@ namespace UMSetup {
         /// </summary>
         private bool isUM900Speed1K(UMProperty prop)
         {
-            UnitType atr = prop.DeviceAttribute;
-            switch (atr)
+            switch (prop.DeviceAttribute)
             {
                 case UnitType.ExternalModemARM920_1k:
                 case UnitType.MeasurementARM920_Linear:
@@ -637,8 +635,7 @@ namespace UMSetup {
         /// </summary>
         private bool isFepDevice(UMProperty prop)
         {
-            UnitType atr = prop.DeviceAttribute;
-            switch (atr) {
+            switch (prop.DeviceAttribute) {
                 case UnitType.ExternalModemARM920:
                 case UnitType.ExternalModemARM920_1k:
                     return true;

@@ -257,7 +257,7 @@ namespace UMSetup
         {
             for (int i = 0; i < Consts.kNumSlave; i++)
             {
-                m_usageComboBox[i].SelectedIndex = (int)prop.Routes[i].Usage;
+                m_usageComboBox[i].SelectedIndex = prop.Routes[i].Usage;
                 // The lists still leave out the stations of the routes shown before, so every relay
                 // goes back to "none" first, which refills them.
                 for (int j = 0; j < Consts.kMaxRelayStation; j++)
